@@ -1,0 +1,7 @@
+namespace Shared.Customization
+{
+    public interface IApplicationFactory
+    {
+        App Create();
+    }
+}
